@@ -4,6 +4,9 @@ using UnityEngine.UI;
 
 public partial class Guide : MonoBehaviour
 {
+    public Sprite[] BtnSprites;
+    private Image m_Image;
+
     // Start is called before the first frame update
     void Start()
     {

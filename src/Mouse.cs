@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class Mouse : MonoBehaviour
 {
+    public Sprite[] BtnSprites;
+    private SpriteRenderer BtnSpriteR;
+
     // Start is called before the first frame update
     void Start()
     {
