@@ -16,9 +16,7 @@ var menu = new GameObject();
 menu.AddComponent<Event>();
 var scene = new Dictionary<string, GameObject> { ["Guide"] = guide, ["Mouse"] = mouse, ["Menu"] = menu };
 foreach (var gameObject in scene.Values) gameObject.SendMessage("Start");
-
-string line;
-while ((line = Console.ReadLine()) != null)
+while (Console.ReadLine() is string line)
 {
     var words = line.Split(' ');
     scene[words[0]].SendMessage(words[1]);
