@@ -2,6 +2,8 @@ using UnityEngine;
 
 public class Event : MonoBehaviour
 {
+    public GameObject GuidePanel;
+
     // Start is called before the first frame update
     void Start()
     {
@@ -16,7 +18,7 @@ public class Event : MonoBehaviour
 
     public void Guide()
     {
-
+        GuidePanel.SetActive(true);
     }
 
     public void QuitGame()

@@ -13,12 +13,14 @@ var mouseRenderer = mouse.AddComponent<SpriteRenderer>();
 mouseRenderer.sprite = sprites[0];
 mouse.AddComponent<Mouse>().BtnSprites = sprites;
 var menu = new GameObject();
-menu.AddComponent<Event>();
+var guidePanel = new GameObject();
+guidePanel.SetActive(false);
+menu.AddComponent<Event>().GuidePanel = guidePanel;
 var scene = new Dictionary<string, GameObject> { ["Guide"] = guide, ["Mouse"] = mouse, ["Menu"] = menu };
 foreach (var gameObject in scene.Values) gameObject.SendMessage("Start");
 while (Console.ReadLine() is string line)
 {
     var words = line.Split(' ');
     scene[words[0]].SendMessage(words[1]);
-    Console.WriteLine($"{guideImage.sprite.name} {mouseRenderer.sprite.name}");
+    Console.WriteLine($"{guideImage.sprite.name} {mouseRenderer.sprite.name} {guidePanel.activeSelf}");
 }

@@ -20,7 +20,10 @@ namespace UnityEngine
 
     public class GameObject
     {
-        private List<Component> components = new List<Component>();
+        private List<Component> components = new();
+        public bool activeSelf { get; private set; } = true;
+
+        public void SetActive(bool value) => activeSelf = value;
 
         public T AddComponent<T>() where T : Component, new()
         {
