@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
-public partial class Guide : MonoBehaviour
+public class Guide : MonoBehaviour
 {
     public Sprite[] BtnSprites;
     private Image m_Image;
